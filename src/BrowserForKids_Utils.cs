@@ -11,7 +11,7 @@ namespace BrowserForKids
    using System.Xml.Linq;
     
 
-    class BrowserForKids_Utils: IUtils,IFormConfig, System.Collections.Generic.IComparer<BelsavexButton.BelsavexButton>
+    class BrowserForKids_Utils: IUtils,IFormConfig, System.Collections.Generic.IComparer<KidzyButton.KidzyButton>
     {
 
         public bool EmailAddressValidate(string email)
@@ -44,13 +44,13 @@ namespace BrowserForKids
             try
             {
                 MailMessage mail = new MailMessage();
-                SmtpClient SmtpServer = new SmtpClient("mail.site.example");
+                SmtpClient SmtpServer = new SmtpClient(System.Configuration.ConfigurationManager.AppSettings["SmtpHost"]);
 
                 mail.From = new MailAddress("info@site.example");
                 mail.To.Add(address);
                 mail.Subject = "איחזור סיסמה";
                 mail.Body = password;
-                SmtpServer.Port = 25;
+                SmtpServer.Port = int.Parse(System.Configuration.ConfigurationManager.AppSettings["SmtpPort"]);
                 SmtpServer.Credentials = new System.Net.NetworkCredential("contact@site.example", "<SMTP_PASSWORD>");
                 SmtpServer.EnableSsl = false;
                 SmtpServer.Send(mail);
@@ -60,12 +60,12 @@ namespace BrowserForKids
                 throw ee;
             }
         }
-        public void SendEmail2Belsavex(string from, string subjec, string message,bool sendCopy)
+        public void SendEmail2Kidzy(string from, string subjec, string message,bool sendCopy)
         {
             try
             {
                 MailMessage mail = new MailMessage();
-                SmtpClient SmtpServer = new SmtpClient("mail.site.example");
+                SmtpClient SmtpServer = new SmtpClient(System.Configuration.ConfigurationManager.AppSettings["SmtpHost"]);
 
                 mail.From = new MailAddress(from);
                 mail.To.Add("contact@site.example");
@@ -73,7 +73,7 @@ namespace BrowserForKids
                      mail.To.Add(from);
                 mail.Subject = subjec;
                 mail.Body = message+"\nמכתב זה נשלח בעזרת http://www.site.example";
-                SmtpServer.Port = 25;
+                SmtpServer.Port = int.Parse(System.Configuration.ConfigurationManager.AppSettings["SmtpPort"]);
                 SmtpServer.Credentials = new System.Net.NetworkCredential("contact@site.example", "<SMTP_PASSWORD>");
                 SmtpServer.EnableSsl = false;
                 SmtpServer.Send(mail);
@@ -370,14 +370,14 @@ namespace BrowserForKids
             }
             return null;
         }
-        public void ReturnControlRecursive(Control root, ref List<BelsavexButton.BelsavexButton> l)
+        public void ReturnControlRecursive(Control root, ref List<KidzyButton.KidzyButton> l)
         {//This function retrieve a control inside a control that called makes recunsion
 
-            BelsavexButton.BelsavexButton ct = new BelsavexButton.BelsavexButton();
-            string strType1 = typeof(BelsavexButton.BelsavexButton).ToString();
+            KidzyButton.KidzyButton ct = new KidzyButton.KidzyButton();
+            string strType1 = typeof(KidzyButton.KidzyButton).ToString();
             if (root.GetType().ToString() == strType1)
             {
-                ct = (BelsavexButton.BelsavexButton)root;
+                ct = (KidzyButton.KidzyButton)root;
                 l.Add(ct);
                 ct.RemoveButton.Name = RetrieveName(ct.Name);
                 
@@ -396,17 +396,17 @@ namespace BrowserForKids
                 r = "0"+ r;
             return r;
         }
-        public void ReturnActiveControlRecursive(Control root, ref List<BelsavexButton.BelsavexButton> l)
+        public void ReturnActiveControlRecursive(Control root, ref List<KidzyButton.KidzyButton> l)
         {//This function retrieve a control inside a control that called makes recunsion
 
-            BelsavexButton.BelsavexButton ct = new BelsavexButton.BelsavexButton();
-            string strType1 = typeof(BelsavexButton.BelsavexButton).ToString();
+            KidzyButton.KidzyButton ct = new KidzyButton.KidzyButton();
+            string strType1 = typeof(KidzyButton.KidzyButton).ToString();
             if (root.GetType().ToString() == strType1)
             {
-                ct = (BelsavexButton.BelsavexButton)root;
+                ct = (KidzyButton.KidzyButton)root;
                 if (ct.IsClickedOn)
                 {
-                    l.Add((BelsavexButton.BelsavexButton)root);
+                    l.Add((KidzyButton.KidzyButton)root);
                     ct.RemoveButton.Visible = true;
                     ct.AddButton.Visible = false;
                 }
@@ -417,7 +417,7 @@ namespace BrowserForKids
             }
 
         }
-        public  int Compare(BelsavexButton.BelsavexButton x, BelsavexButton.BelsavexButton y)
+        public  int Compare(KidzyButton.KidzyButton x, KidzyButton.KidzyButton y)
         {
             Match m1 = Regex.Match(x.Name, @"\d+");
             Match m2 = Regex.Match(y.Name, @"\d+");
