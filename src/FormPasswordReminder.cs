@@ -64,6 +64,8 @@ namespace BrowserForKids
                     {
                         new ErrMSG { msg = "הפעולה נכשלה" }.ShowDialog();
                     }
+                    // Close ends the modal loop first: under Mono, Dispose alone leaves the owner disabled.
+                    this.Close();
                     this.Dispose();
                 }
             }

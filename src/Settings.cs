@@ -101,6 +101,9 @@ namespace BrowserForKids
                 if (ExitCode > -1)
                     ConfSettings = this.SXMLF.ReadXMLSettingsFile();
             }
+            // Mono ignores Close on a disabled form, so the form is enabled again before the
+            // paths below that close it; the modal sign-in dialog still keeps it unusable.
+            this.Enabled = true;
             // When a password already exists, ExitCode keeps its default 0 and authentication
             // runs.
             if (ExitCode >= 0)
