@@ -27,12 +27,13 @@ namespace BrowserForKids.Tests
             OnDialogs(typeof(FormSplash), (Action<Form>)(f =>
             {
                 version = Get<KidzySpleshScreen.KidzySpleshScreen>(f, "kidzySpleshScreen1").KidzyYourVersion;
-                f.Close();
+                Call(f, "splashTimer_Tick", null, EventArgs.Empty);
             }));
             FormBrowserForKisd window = new FormBrowserForKisd();
             window.Show();
             Assert.Equal("Version 1.0", version);
             Assert.True(window.Visible);
+            Assert.True(window.Enabled);
             window.Close();
         }
 
