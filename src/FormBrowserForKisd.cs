@@ -34,8 +34,6 @@ namespace BrowserForKids
         {
             // The splash closes itself after five seconds.
             new FormSplash().ShowDialog();
-            // The splash disposes itself, which under Mono leaves this window disabled.
-            this.Enabled = true;
         }
 
         /// <summary>

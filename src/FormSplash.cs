@@ -37,6 +37,8 @@ namespace BrowserForKids
         {
             // Disposing the form closes the splash and also disposes splashTimer through
             // components, so this tick runs only once.
+            // Close ends the modal loop first: under Mono, Dispose alone leaves the owner disabled.
+            this.Close();
             this.Dispose();
         }
         /// <summary>
