@@ -34,13 +34,13 @@ namespace BrowserForKids
         private string[] linksArr;
         /// <summary>
         /// Favourites currently counted as kept. It is raised for each preloaded one and each add,
-        /// and lowered on each remove. ValidateData and buttonSave_Click both refuse at ten or
-        /// more.
+        /// and lowered on each remove. ValidateData refuses an add at ten or more, and
+        /// buttonSave_Click a save at more than ten.
         /// </summary>
         private int numberOfActiveFavorits;
         /// <summary>
         /// Shared scratch string. buttonAdd_Click uses it first for the validation message and then
-        /// for the new key, and buttonSave_Click and ReArangeDataAfterRemov overwrite it too.
+        /// for the new key, and buttonSave_Click overwrites it too.
         /// Nothing may rely on its value between calls.
         /// </summary>
         private string s;
@@ -343,7 +343,7 @@ namespace BrowserForKids
 
             ///According to requirement we can not save
             ///More then 10 favorits
-            if (numberOfActiveFavorits > 9)
+            if (numberOfActiveFavorits > 10)
             {
                 // Nothing is written and the form stays open. The padding above has already been
                 // applied to both dictionaries in memory.
@@ -378,8 +378,8 @@ namespace BrowserForKids
 
             // The key follows the dictionary count, which still includes entries marked "Remove".
             // With Link01 to Link04 present and one of them removed, the new entry becomes
-            // "Link05". From a count of nine on, the key is always "Link10", and Add throws
-            // ArgumentException if that key already exists.
+            // "Link05". At a count of nine the key is "Link10"; with all ten keys present the new
+            // entry takes the key of the first one marked "Remove".
             if (savedFavorits.Count < 9)
             {
                 s = "Link0" + (savedFavorits.Count + 1);
@@ -392,9 +392,9 @@ namespace BrowserForKids
             }
             else
             {
-              s = "Link10";
-                savedFavorits.Add(s, textBoxAddress.Text);
-                savedImages.Add(s, userImage);
+              s = savedFavorits.Count < 10 ? "Link10" : savedFavorits.First(p => p.Value == "Remove").Key;
+                savedFavorits[s] = textBoxAddress.Text;
+                savedImages[s] = userImage;
                 numberOfActiveFavorits++;
             }
 
@@ -487,7 +487,8 @@ namespace BrowserForKids
                 }
                 else
                 {
-                    s = "Link10";                    
+                    update = "Link10";
+                    t = "Link0" + counter;
                 }
 
                 // A removed entry takes the value of its successor. From then on every entry is
@@ -573,9 +574,8 @@ namespace BrowserForKids
             if (kButtonsToolTip.ContainsKey(kButton.Name))
             {
                 tt = kButtonsToolTip[kButton.Name];
-                // The entry is the shared tooltip, so this turns off the tooltips of every
-                // preloaded favourite.
-                tt.Active = false;
+                // The entry is the shared tooltip, so only this button's text is cleared.
+                tt.SetToolTip(kButton, null);
                 kButtonsToolTip[kButton.Name] = tt;
             }
         }
@@ -592,12 +592,9 @@ namespace BrowserForKids
         private void kidzyButton1_Click(object sender, EventArgs e)
         {
             textBoxAddress.Text = kidzyButton1.URL;
-            // This handler sets userImage before the test, so clicking picture 01 while it is
-            // selected or saved still sets "01". The other picture handlers set it only when
-            // selecting.
-            userImage = "01";
             if (!kidzyButton1.IsClickedOn && !kidzyButton1.RemoveButton.Visible)
             {
+                userImage = "01";
                 kidzyButton1.Image = BrowserForKids.Properties.Resources.c01;
                 kidzyButton1.IsClickedOn = true;
                 // The previous selection is restored before kButton is overwritten, because after

@@ -18,7 +18,7 @@ namespace BrowserForKids
         {
             bool result = false;
             System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(@"^([\w\.\-]+)@" +
-                    @"([\w\-]+)((\.(\w){2,3})+)$");
+                    @"([\w\-]+)((\.(\w){2,})+)$");
 
             System.Text.RegularExpressions.Match v = r.Match(email);
             if (v.Success)
@@ -43,17 +43,19 @@ namespace BrowserForKids
         {
             try
             {
-                MailMessage mail = new MailMessage();
-                SmtpClient SmtpServer = new SmtpClient(System.Configuration.ConfigurationManager.AppSettings["SmtpHost"]);
+                using (MailMessage mail = new MailMessage())
+                using (SmtpClient SmtpServer = new SmtpClient(System.Configuration.ConfigurationManager.AppSettings["SmtpHost"]))
+                {
 
                 mail.From = new MailAddress("info@site.example");
                 mail.To.Add(address);
                 mail.Subject = "איחזור סיסמה";
                 mail.Body = password;
                 SmtpServer.Port = int.Parse(System.Configuration.ConfigurationManager.AppSettings["SmtpPort"]);
-                SmtpServer.Credentials = new System.Net.NetworkCredential("contact@site.example", "<SMTP_PASSWORD>");
-                SmtpServer.EnableSsl = false;
+                SmtpServer.Credentials = new System.Net.NetworkCredential(System.Configuration.ConfigurationManager.AppSettings["SmtpUser"], System.Configuration.ConfigurationManager.AppSettings["SmtpPassword"]);
+                SmtpServer.EnableSsl = bool.Parse(System.Configuration.ConfigurationManager.AppSettings["SmtpEnableSsl"]);
                 SmtpServer.Send(mail);
+                }
             }
             catch (Exception ee)
             {
@@ -64,8 +66,9 @@ namespace BrowserForKids
         {
             try
             {
-                MailMessage mail = new MailMessage();
-                SmtpClient SmtpServer = new SmtpClient(System.Configuration.ConfigurationManager.AppSettings["SmtpHost"]);
+                using (MailMessage mail = new MailMessage())
+                using (SmtpClient SmtpServer = new SmtpClient(System.Configuration.ConfigurationManager.AppSettings["SmtpHost"]))
+                {
 
                 mail.From = new MailAddress(from);
                 mail.To.Add("contact@site.example");
@@ -74,9 +77,10 @@ namespace BrowserForKids
                 mail.Subject = subjec;
                 mail.Body = message+"\nמכתב זה נשלח בעזרת http://www.site.example";
                 SmtpServer.Port = int.Parse(System.Configuration.ConfigurationManager.AppSettings["SmtpPort"]);
-                SmtpServer.Credentials = new System.Net.NetworkCredential("contact@site.example", "<SMTP_PASSWORD>");
-                SmtpServer.EnableSsl = false;
+                SmtpServer.Credentials = new System.Net.NetworkCredential(System.Configuration.ConfigurationManager.AppSettings["SmtpUser"], System.Configuration.ConfigurationManager.AppSettings["SmtpPassword"]);
+                SmtpServer.EnableSsl = bool.Parse(System.Configuration.ConfigurationManager.AppSettings["SmtpEnableSsl"]);
                 SmtpServer.Send(mail);
+                }
             }
             catch (Exception ee)
             {
@@ -103,7 +107,8 @@ namespace BrowserForKids
             try
             {
                 System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(FormsLanguages));
-                theLanguage = (FormsLanguages)serializer.Deserialize(System.Xml.XmlReader.Create(theXmlFile));
+                using (System.Xml.XmlReader reader = System.Xml.XmlReader.Create(theXmlFile))
+                    theLanguage = (FormsLanguages)serializer.Deserialize(reader);
 
             }
             catch { throw; }
@@ -188,7 +193,7 @@ namespace BrowserForKids
                                 propertyInfo.SetValue(theControl, loc, null);
                                 break;
                             case PropertyName.TextAlign:
-                                propertyInfo.SetValue(theControl, (HorizontalAlignment)Enum.Parse(typeof(HorizontalAlignment), prop.Value), null);
+                                propertyInfo.SetValue(theControl, (System.Drawing.ContentAlignment)Enum.Parse(typeof(System.Drawing.ContentAlignment), prop.Value), null);
                                 break;
                             default:
                                 propertyInfo.SetValue(theControl, prop.Value, null);
@@ -269,7 +274,7 @@ namespace BrowserForKids
                                 propertyInfo.SetValue(theControl, loc, null);
                                 break;
                             case PropertyName.TextAlign:
-                                propertyInfo.SetValue(theControl, (System.Drawing.ContentAlignment)Enum.Parse(typeof(System.Drawing.ContentAlignment), prop.Value), null);
+                                propertyInfo.SetValue(theControl, (HorizontalAlignment)Enum.Parse(typeof(HorizontalAlignment), prop.Value), null);
                                 break;
                             default:
                                 propertyInfo.SetValue(theControl, prop.Value, null);

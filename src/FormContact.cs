@@ -56,7 +56,8 @@ namespace BrowserForKids
                 {
                     if (this.ErrMsg != null)
                     {
-                        new ErrMSG { msg = "הפעולה נכשלה" }.ShowDialog();
+                        using (ErrMSG err = new ErrMSG { msg = "הפעולה נכשלה" })
+                            err.ShowDialog();
                     }
                     // Close ends the modal loop first: under Mono, Dispose alone leaves the owner disabled.
                     this.Close();
@@ -65,7 +66,8 @@ namespace BrowserForKids
             }
             else
             {
-                new ErrMSG { msg = "בדוק את כתובת הדואר של השולח" }.ShowDialog();
+                using (ErrMSG err = new ErrMSG { msg = "בדוק את כתובת הדואר של השולח" })
+                    err.ShowDialog();
             }
         }
 

@@ -53,7 +53,7 @@ namespace BrowserForKids
                 this.lblErrMsg.Text = "Wrong Passord Please Try Again.";
                 this.texPassword.KidzyYourText = string.Empty;
             }
-            else if (this.RetryCount < 2 && this.texPassword.KidzyYourText == this.Password)
+            else if (this.texPassword.KidzyYourText == this.Password)
             {
                 this.isAuthentucated = 2;
                 this.Close();
@@ -71,6 +71,7 @@ namespace BrowserForKids
             FormPasswordReminder formPasswordReminder = new FormPasswordReminder();
             formPasswordReminder.ShowDialog();
             formPasswordReminder.Close();
+            formPasswordReminder.Dispose();
             this.Close();
         }
 

@@ -62,7 +62,8 @@ namespace BrowserForKids
                 {
                     if (this.ErrMsg != null)
                     {
-                        new ErrMSG { msg = "הפעולה נכשלה" }.ShowDialog();
+                        using (ErrMSG err = new ErrMSG { msg = "הפעולה נכשלה" })
+                            err.ShowDialog();
                     }
                     // Close ends the modal loop first: under Mono, Dispose alone leaves the owner disabled.
                     this.Close();

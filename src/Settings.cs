@@ -205,7 +205,7 @@ namespace BrowserForKids
                 radioButtonNoLimit.Checked = true;
                 this.comboBoxTime.Visible = false;
             }
-            this.combxLanguage.SelectedIndex = combxLanguage.FindStringExact(confSettings[5]);
+            this.combxLanguage.SelectedIndex = combxLanguage.FindStringExact(confSettings[5] == "Hebrew" ? "עברית" : confSettings[5]);
             // The interface language comes from the Settings/Language element in the file, not
             // from the combo box set above.
             iConfig.InitializeLanguage(this, iConfig.RadeXMLSettingsElement("Settings", "Language"));

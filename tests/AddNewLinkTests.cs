@@ -59,6 +59,44 @@ namespace BrowserForKids.Tests
             Assert.Equal("new", Setting("AllImageLins/Link10"));
         }
 
+        private static readonly string[] Ten = { "01", "a", "02", "b", "03", "c", "04", "d", "05", "e", "06", "f", "07", "g", "08", "h", "09", "i", "10", "j" };
+
+        [Fact]
+        public void TenFavouritesSaveAndARemovalFromTenMovesUpOrTakesTheNextAdd()
+        {
+            AddNewLink form = Open(Ten);
+            Call(form, "buttonSave_Click");
+            Assert.Equal("j", Setting("AllLins/Link10"));
+
+            form = Open(Ten);
+            Get<KButton>(form, "kidzyButton3").RemoveButton.PerformClick();
+            Call(form, "buttonSave_Click");
+            Assert.Equal("d", Setting("AllLins/Link03"));
+            Assert.Equal("j", Setting("AllLins/Link09"));
+            Assert.Equal("new", Setting("AllImageLins/Link10"));
+
+            form = Open(Ten);
+            Get<KButton>(form, "kidzyButton3").RemoveButton.PerformClick();
+            Call(form, "kidzyButton11_Click");
+            Get<TextBox>(form, "textBoxAddress").Text = "www.zoo.example";
+            Get<KButton>(form, "kidzyButton11").AddButton.PerformClick();
+            Call(form, "buttonSave_Click");
+            Assert.Equal("www.zoo.example", Setting("AllLins/Link03"));
+            Assert.Equal("11", Setting("AllImageLins/Link03"));
+        }
+
+        [Fact]
+        public void ClickingASavedFavouriteKeepsTheSelectedPictureForTheAdd()
+        {
+            AddNewLink form = Open("01", "www.a.example");
+            Call(form, "kidzyButton2_Click");
+            Call(form, "kidzyButton1_Click");
+            Get<TextBox>(form, "textBoxAddress").Text = "www.zoo.example";
+            Get<KButton>(form, "kidzyButton2").AddButton.PerformClick();
+            Call(form, "buttonSave_Click");
+            Assert.Equal("02", Setting("AllImageLins/Link02"));
+        }
+
         [Fact]
         public void AnEmptyAddressOrAnEleventhFavouriteGivesTheMessageAndAddsNothing()
         {
@@ -72,7 +110,7 @@ namespace BrowserForKids.Tests
             Assert.False(Get<KButton>(form, "kidzyButton3").RemoveButton.Visible);
             form.Close();
 
-            form = Open("01", "a", "02", "b", "03", "c", "04", "d", "05", "e", "06", "f", "07", "g", "08", "h", "09", "i", "10", "j");
+            form = Open(Ten);
             message = null;
             OnDialogs("MessageBoxForm", (Action<Form>)(f => { message = "shown"; f.Close(); }));
             Call(form, "kidzyButton11_Click");

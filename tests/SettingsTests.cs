@@ -31,13 +31,13 @@ namespace BrowserForKids.Tests
             string message = null, askedFor = null;
             OnDialogs(typeof(FormAdminDetails), FillAccount("not an address"),
                 typeof(ErrMSG), (Action<Form>)(f => { message = ((ErrMSG)f).msg; Assert.Equal("", Setting("Password")); f.Close(); }),
-                typeof(FormAdminDetails), FillAccount("dad@example.com"),
+                typeof(FormAdminDetails), FillAccount("dad@example.info"),
                 typeof(FormPassword), (Action<Form>)(f => { askedFor = ((FormPassword)f).Password; f.Close(); }));
             new Settings().ShowDialog();
             Assert.Equal("בדוק את כתובת הדואר", message);
             Assert.Equal("secret", askedFor);
             Assert.Equal("dad", Setting("User"));
-            Assert.Equal("dad@example.com", Setting("EmailAddress"));
+            Assert.Equal("dad@example.info", Setting("EmailAddress"));
         }
 
         [Fact]
@@ -47,7 +47,7 @@ namespace BrowserForKids.Tests
             Label error = null;
             Settings settings = new Settings();
             int exitCode = 0;
-            OnDialogs(typeof(FormPassword), EnterPassword("guess"),
+            OnDialogs(typeof(FormPassword), EnterPassword("guess"), typeof(FormPassword), EnterPassword("guess"),
                 typeof(FormPassword), (Action<Form>)(f => { error = Get<Label>(f, "lblErrMsg"); EnterPassword("secret")(f); }),
                 typeof(Settings), (Action<Form>)(f => { exitCode = settings.ExitCode; f.Close(); }));
             settings.ShowDialog();
@@ -102,6 +102,18 @@ namespace BrowserForKids.Tests
             new Settings().ShowDialog();
             Assert.True(kept);
             Assert.Equal(saved, File.ReadAllText("Settings.xml"));
+        }
+
+        [Fact]
+        public void ALanguageFileAlignsATextBox()
+        {
+            NewFolder();
+            FormPasswordReminder form = new FormPasswordReminder();
+            FormsLanguagesFormControlsTextBox box = new FormsLanguagesFormControlsTextBox { name = "txtEmail",
+                Properties = new[] { new FormsLanguagesFormControlsTextBoxProperty { Name = "TextAlign", Value = "Right" } } };
+            new BrowserForKids_Utils().SetTextBoxControl(form, ref box);
+            Assert.Equal(HorizontalAlignment.Right, Get<TextBox>(form, "txtEmail").TextAlign);
+            form.Dispose();
         }
 
         private static string[] HebrewTexts(Control control)
