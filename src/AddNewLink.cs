@@ -123,7 +123,7 @@ namespace BrowserForKids
             linksArr = new string[10];
             InitializeComponent();
             InitRest();
-            iForm.InitializeLanguage(this, iForm.RadeXMLSettingsElement("Settings", "Language"));                                   
+            iForm.InitializeLanguage(this, iForm.ReadXMLSettingsElement("Settings", "Language"));                                   
             // Fills kButtons through the ref argument. If the list stays empty, SetImages marks
             // nothing.
             iForm.ReturnControlRecursive(this, ref kButtons);

@@ -62,7 +62,7 @@ namespace BrowserForKids
                 throw ee;
             }
         }
-        public void SendEmail2Kidzy(string from, string subjec, string message,bool sendCopy)
+        public void SendEmail2Kidzy(string from, string subject, string message,bool sendCopy)
         {
             try
             {
@@ -74,7 +74,7 @@ namespace BrowserForKids
                 mail.To.Add("contact@site.example");
                 if(sendCopy)
                      mail.To.Add(from);
-                mail.Subject = subjec;
+                mail.Subject = subject;
                 mail.Body = message+"\nמכתב זה נשלח בעזרת http://www.site.example";
                 SmtpServer.Port = int.Parse(System.Configuration.ConfigurationManager.AppSettings["SmtpPort"]);
                 SmtpServer.Credentials = new System.Net.NetworkCredential(System.Configuration.ConfigurationManager.AppSettings["SmtpUser"], System.Configuration.ConfigurationManager.AppSettings["SmtpPassword"]);
@@ -88,7 +88,7 @@ namespace BrowserForKids
             }
             
         }
-        public string RadeXMLSettingsElement(string fileName, string element)
+        public string ReadXMLSettingsElement(string fileName, string element)
         {//reads a value from xml file acording to element name
             string fileNameEx = fileName + ".xml";
             XmlDocument xm = new XmlDocument();

@@ -34,7 +34,7 @@ namespace BrowserForKids
         public FormAdminDetails()
         {
             this.InitializeComponent();
-            this.iForm.InitializeLanguage(this, this.iForm.RadeXMLSettingsElement("Settings", "Language"));
+            this.iForm.InitializeLanguage(this, this.iForm.ReadXMLSettingsElement("Settings", "Language"));
         }
 
         private void btnCreate_Click(object sender, System.EventArgs e)

@@ -50,7 +50,7 @@ namespace BrowserForKids
                 timerLimit.Interval = minutes * 60000;
                 timerLimit.Start();
             }
-            iConfig.InitializeLanguage(this, iConfig.RadeXMLSettingsElement("Settings", "Language"));
+            iConfig.InitializeLanguage(this, iConfig.ReadXMLSettingsElement("Settings", "Language"));
         }
 
         /// <summary>

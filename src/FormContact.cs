@@ -37,7 +37,7 @@ namespace BrowserForKids
         {
             this.InitializeComponent();
             this.confSettings = this.utils.ReadXMLSettingsFile();
-            this.fConfig.InitializeLanguage(this, this.fConfig.RadeXMLSettingsElement("Settings", "Language"));
+            this.fConfig.InitializeLanguage(this, this.fConfig.ReadXMLSettingsElement("Settings", "Language"));
         }
 
         private void buttonSEND_Click(object sender, EventArgs e)

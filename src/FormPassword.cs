@@ -39,7 +39,7 @@ namespace BrowserForKids
         public FormPassword()
         {
             this.InitializeComponent();
-            this.iForm.InitializeLanguage(this, this.iForm.RadeXMLSettingsElement("Settings", "Language"));
+            this.iForm.InitializeLanguage(this, this.iForm.ReadXMLSettingsElement("Settings", "Language"));
             this.IsAuthenticated = 1;
         }
 

@@ -37,7 +37,7 @@ namespace BrowserForKids
         {
             this.InitializeComponent();
             this.AdminConfig = this.utils.ReadXMLSettingsFile();
-            this.iForm.InitializeLanguage(this, this.iForm.RadeXMLSettingsElement("Settings", "Language"));
+            this.iForm.InitializeLanguage(this, this.iForm.ReadXMLSettingsElement("Settings", "Language"));
         }
 
         private void btnCancel_Click(object sender, System.EventArgs e)

@@ -9,7 +9,7 @@ namespace BrowserForKids
     interface IFormConfig
     {
         void InitializeLanguage(Form theForm, string language);
-        string RadeXMLSettingsElement(string fileName, string element);
+        string ReadXMLSettingsElement(string fileName, string element);
         void ReturnControlRecursive(Control root, ref List<KidzyButton.KidzyButton> l);
         void ReturnActiveControlRecursive(Control root, ref List<KidzyButton.KidzyButton> l);
         int Compare(KidzyButton.KidzyButton x, KidzyButton.KidzyButton y);

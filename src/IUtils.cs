@@ -8,6 +8,6 @@ namespace BrowserForKids
         bool EmailAddressValidate(string email);
         string[] ReadXMLSettingsFile();
         void SendEmail(string address, string password);
-        void SendEmail2Kidzy(string from, string subjec, string message, bool sendCopy);
+        void SendEmail2Kidzy(string from, string subject, string message, bool sendCopy);
     }
 }

@@ -208,7 +208,7 @@ namespace BrowserForKids
             this.combxLanguage.SelectedIndex = combxLanguage.FindStringExact(confSettings[5] == "Hebrew" ? "עברית" : confSettings[5]);
             // The interface language comes from the Settings/Language element in the file, not
             // from the combo box set above.
-            iConfig.InitializeLanguage(this, iConfig.RadeXMLSettingsElement("Settings", "Language"));
+            iConfig.InitializeLanguage(this, iConfig.ReadXMLSettingsElement("Settings", "Language"));
         }
         /// <summary>
         /// Event occurs when the radio limited checked property changed

@@ -18,7 +18,7 @@ namespace BrowserForKids
         public string[] ReadXMLSettingsFile()
         {
             List<string> settings = utils.ReadXMLSettingsFile().ToList();
-            settings.Add(utils.RadeXMLSettingsElement("Settings", "Language"));
+            settings.Add(utils.ReadXMLSettingsElement("Settings", "Language"));
             return settings.ToArray();
         }
 
