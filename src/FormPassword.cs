@@ -8,7 +8,7 @@ namespace BrowserForKids
     {
         private string password;
         private int retryCount;
-        private int isAuthentucated;
+        private int isAuthenticated;
         private IContainer components;
         private Label lblTitle;
         private Button btnEnter;
@@ -32,8 +32,8 @@ namespace BrowserForKids
 
         public int IsAuthenticated
         {
-            get { return this.isAuthentucated; }
-            set { this.isAuthentucated = value; }
+            get { return this.isAuthenticated; }
+            set { this.isAuthenticated = value; }
         }
 
         public FormPassword()
@@ -55,13 +55,13 @@ namespace BrowserForKids
             }
             else if (this.texPassword.KidzyYourText == this.Password)
             {
-                this.isAuthentucated = 2;
+                this.isAuthenticated = 2;
                 this.Close();
             }
             else
             {
                 this.lblErrMsg.Text = "You have exceeded the number of retries.";
-                this.isAuthentucated = 3;
+                this.isAuthenticated = 3;
                 this.Close();
             }
         }

@@ -117,11 +117,11 @@ namespace BrowserForKids
                         this.Opacity = 100.0;
                         break;
                     case 3:
-                        FormPasswordReminder forem = new FormPasswordReminder();
+                        FormPasswordReminder formPasswordReminder = new FormPasswordReminder();
                         // The reminder is shown modally, and the settings form then closes without
                         // appearing.
-                        forem.ShowDialog();
-                        forem.Close();
+                        formPasswordReminder.ShowDialog();
+                        formPasswordReminder.Close();
                         Close();
                         break;
                     default:
@@ -140,14 +140,14 @@ namespace BrowserForKids
         {
             // Shows the admin-details dialog modally and returns its IsCreated value.
             // Settings_Load treats a negative value as no account.
-            int fam;
+            int isCreated;
             FormAdminDetails form = new FormAdminDetails();
 
             form.ShowDialog();
-            fam = form.IsCreated;
+            isCreated = form.IsCreated;
             form.Close();
 
-            return fam;
+            return isCreated;
         }
         /// <summary>
         /// Authenticates the user name and password
@@ -158,15 +158,15 @@ namespace BrowserForKids
         {
             // The dialog receives the stored password, and its IsAuthenticated value becomes the
             // exit code.
-            int fam;
+            int isAuthenticated;
             FormPassword formPassword = new FormPassword();
 
             formPassword.Password = password;
             formPassword.ShowDialog();
-            fam = formPassword.IsAuthenticated;
+            isAuthenticated = formPassword.IsAuthenticated;
             formPassword.Close();
 
-            return fam;
+            return isAuthenticated;
         }
         /// <summary>
         /// Initializes the form
