@@ -110,16 +110,15 @@ namespace BrowserForKids
         }
  
         /// <summary>
-        /// s holds image codes and a the matching URLs, slot by slot. The order of the calls is
-        /// fixed. The controls must exist before InitRest wires their inner buttons. kButtons must
-        /// be collected and sorted before SetImages walks it. linksArr must be allocated before
-        /// SetImages writes to it.
+        /// imageCodes holds image codes and urls the matching URLs, slot by slot. The order of the
+        /// calls is fixed. The controls must exist before InitRest wires their inner buttons.
+        /// kButtons must be collected and sorted before SetImages walks it. linksArr must be
+        /// allocated before SetImages writes to it.
         /// </summary>
-        public AddNewLink(string[] s, string[] a)
+        public AddNewLink(string[] imageCodes, string[] urls)
         {
-            // This s is the parameter, which hides the string field of the same name.
-            ImageArr = s;
-            arr = a;
+            ImageArr = imageCodes;
+            arr = urls;
             linksArr = new string[10];
             InitializeComponent();
             InitRest();
@@ -165,13 +164,11 @@ namespace BrowserForKids
             }
 
             int pos;
-            string orig, px;
-            px = string.Empty;
+            string orig;
             string index;
             foreach (KidzyButton.KidzyButton k in kButtons)
             {
                 orig = string.Empty;
-                px = string.Empty;
                 index = string.Empty;
 
                 // Matching is by control name. If two slots hold the same code, IndexOf below
@@ -182,14 +179,13 @@ namespace BrowserForKids
                     numberOfActiveFavorits++;
                     // pos is the slot index, 0 to 9, and indexes arr and imageArr as well.
                     pos = Array.IndexOf(LinksArr, k.Name);
-                    orig = LinksArrOrigName[pos];
-                    orig = "c" + orig;
+                    orig = "c" + LinksArrOrigName[pos];
                     k.IsClickedOn = true;
                     // "c" plus the code names the selected picture, for example "c07".
                     // ResourceManager.GetObject returns null for a name it lacks, and the button
                     // is then left with no image.
                     Bitmap b = (Bitmap)BrowserForKids.Properties.Resources.ResourceManager.GetObject(orig);
-                    k.Image = (Image)b;
+                    k.Image = b;
                     // A visible remove button marks the picture as already saved. The click
                     // handlers test it so that a saved picture cannot be selected for adding
                     // again.
@@ -211,13 +207,11 @@ namespace BrowserForKids
                     // gives "Link10". pos cannot exceed 9 because LinksArr has ten elements.
                     if (pos < 9)
                     {
-                        px = "Link0" + (pos + 1);
-                        index = px;
+                        index = "Link0" + (pos + 1);
                     }
                     else
                     {
-                        px = "Link10";
-                        index = px;
+                        index = "Link10";
                     }
 
                     // Keys are distinct because different control names give different first
@@ -303,18 +297,17 @@ namespace BrowserForKids
         /// </summary>
         private void buttonSave_Click(object sender, EventArgs e)
         {
-            // ReArangeDataAfterRemov walks entries in enumeration order while reading each
+            // RearrangeDataAfterRemove walks entries in enumeration order while reading each
             // successor by key. The entries must therefore already be in key order when it runs.
             savedFavorits = iForm.SortDictionary(savedFavorits);
             savedImages = iForm.SortDictionary(savedImages);
             // Both dictionaries hold "Remove" at the same keys, because buttonRemove_Click marks
             // both. Compacting each one separately therefore leaves URLs and images on matching
             // keys.
-            savedFavorits = ReArangeDataAfterRemov(savedFavorits, "www.kids-help.example/help/eng/");
-            savedImages = ReArangeDataAfterRemov(savedImages, "new");                
+            savedFavorits = RearrangeDataAfterRemove(savedFavorits, "www.kids-help.example/help/eng/");
+            savedImages = RearrangeDataAfterRemove(savedImages, "new");                
 
 
-            int counter = savedFavorits.Count;
             // Each pass adds exactly one key, so the loop ends once ten keys exist. The key comes
             // from the count: with 7 entries (Link01 to Link07) it adds Link08, then Link09, then
             // Link10. A key already present makes Add throw ArgumentException.
@@ -328,7 +321,6 @@ namespace BrowserForKids
                     // so defaults are never shown as chosen pictures.
                     savedFavorits.Add(s, "www.kids-help.example/help/eng/");
                     savedImages.Add(s, "new");
-                    counter++;
                 }
                 else
                 {
@@ -336,7 +328,6 @@ namespace BrowserForKids
                     s = "Link10";
                     savedFavorits.Add(s, "www.kids-help.example/help/eng/");
                     savedImages.Add(s, "new");
-                    counter++;
                 }
 
             }////End While
@@ -441,9 +432,9 @@ namespace BrowserForKids
         /// ten favourites the count message is shown even for an empty address. Only an empty
         /// string counts as a missing address; text made of spaces passes.
         /// </summary>
-        private string ValidateData(int numberOflInks, string url)
+        private string ValidateData(int numberOfLinks, string url)
         {
-            if (numberOflInks > 9)
+            if (numberOfLinks > 9)
             {
                 return "Number of favorits cannot exceed 10 links";
             }
@@ -462,12 +453,11 @@ namespace BrowserForKids
 		/// {Link01=A, Link02=C, Link03=D}. Successors are read by key, so a missing key throws
 		/// KeyNotFoundException.
 		/// </summary>
-		private Dictionary<string, string> ReArangeDataAfterRemov(Dictionary<string, string> data, string defaultString)
+		private Dictionary<string, string> RearrangeDataAfterRemove(Dictionary<string, string> data, string defaultString)
 		{
 		    bool shiftNext = false;
             string t = string.Empty;
             string update = string.Empty;
-            string ky = string.Empty;
 
             // start is the 1-based position of the current entry in data. counter is the 1-based
             // number of the next key to write in result. The two drift apart by one for each extra
@@ -557,7 +547,7 @@ namespace BrowserForKids
         /// </summary>
         private void TurnButtonOff(string buttonName)
         {
-            string temp = buttonName;
+            string imageCode = buttonName;
             buttonName = buttonName.TrimStart('0');
             buttonName = "kidzyButton" + buttonName;
             // List.Find returns null when no control has that name, and the next line would then
@@ -565,9 +555,9 @@ namespace BrowserForKids
             KidzyButton.KidzyButton kButton = kButtons.Find(item => item.Name == buttonName);
             kButton.RemoveButton.Visible = false;
             kButton.IsClickedOn = false;
-            // temp keeps the code with its zero, which is the name passed to GetObject for the
+            // imageCode keeps the code with its zero, which is the name passed to GetObject for the
             // plain picture.
-            kButton.Image = (Image)BrowserForKids.Properties.Resources.ResourceManager.GetObject(temp);
+            kButton.Image = (Image)BrowserForKids.Properties.Resources.ResourceManager.GetObject(imageCode);
             ToolTip tt;
             // Only favourites loaded in SetImages have an entry. A picture added in this session
             // has no tooltip to turn off.
