@@ -411,7 +411,7 @@ namespace BrowserForKids
                 ct = (KidzyButton.KidzyButton)root;
                 if (ct.IsClickedOn)
                 {
-                    l.Add((KidzyButton.KidzyButton)root);
+                    l.Add(ct);
                     ct.RemoveButton.Visible = true;
                     ct.AddButton.Visible = false;
                 }

@@ -8,7 +8,7 @@ using KButton = KidzyButton.KidzyButton;
 namespace BrowserForKids.Tests
 {
     /// <summary>
-    /// Job 5: picking, adding, removing and saving favourites, and the two refusals.
+    /// Picking, adding, removing and saving favourites, and the two refusals.
     /// </summary>
     public class AddNewLinkTests
     {

@@ -8,7 +8,7 @@ using static BrowserForKids.Tests.TestHelper;
 namespace BrowserForKids.Tests
 {
     /// <summary>
-    /// Jobs 9 and 10: the password reminder and the contact form, received by a local SMTP server
+    /// The password reminder and the contact form, received by a local SMTP server
     /// on the port that App.config names.
     /// </summary>
     public class MailTests : IDisposable

@@ -7,7 +7,7 @@ using KButton = KidzyButton.KidzyButton;
 namespace BrowserForKids.Tests
 {
     /// <summary>
-    /// Jobs 1 to 5: start, favourites, blocking, time limit and editing favourites from the main window.
+    /// Start, favourites, blocking, time limit and editing favourites from the main window.
     /// </summary>
     public class MainWindowTests
     {

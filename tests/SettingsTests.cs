@@ -9,7 +9,7 @@ using static BrowserForKids.Tests.TestHelper;
 namespace BrowserForKids.Tests
 {
     /// <summary>
-    /// Jobs 6, 7, 8 and 11: first run, parent sign-in, the settings form and the language.
+    /// First run, parent sign-in, the settings form and the language.
     /// </summary>
     public class SettingsTests
     {
